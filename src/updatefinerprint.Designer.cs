@@ -1,5 +1,4 @@
 using DAL.Workflow.ApplicationContext;
-using Framework.DAL.Services;
 using Microsoft.EntityFrameworkCore;
 using Microsoft.EntityFrameworkCore.Infrastructure;
 using Microsoft.EntityFrameworkCore.Migrations;
