@@ -9,5 +9,9 @@ namespace Migrations.Workflow.Migrations
         protected override void Up(MigrationBuilder migrationBuilder)
         {
         }
+
+        protected override void Down(MigrationBuilder migrationBuilder)
+        {
+        }
     }
 }

@@ -2,6 +2,8 @@ using System.IO;
 using System.Linq;
 using DAL.Workflow.ApplicationContext;
 using Microsoft.EntityFrameworkCore;
+using Microsoft.EntityFrameworkCore.Infrastructure;
+using Microsoft.EntityFrameworkCore.Migrations;
 using Xunit;
 
 namespace Migrations.Workflow.Tests
@@ -23,6 +25,18 @@ namespace Migrations.Workflow.Tests
             Assert.Equal(
                 new[] { "20221030125402_updatefinerprint", "20241212075524_AddToFollowRequestEmployeeNavigation" },
                 context.Database.GetAppliedMigrations());
+        }
+
+        [Fact]
+        public void UpdateToTargetRollsBack()
+        {
+            using var context = CreateContext();
+            context.Database.Migrate();
+            var migrator = context.GetService<IMigrator>();
+            migrator.Migrate("20221030125402_updatefinerprint");
+            Assert.Equal(new[] { "20221030125402_updatefinerprint" }, context.Database.GetAppliedMigrations());
+            migrator.Migrate("0");
+            Assert.Empty(context.Database.GetAppliedMigrations());
         }
     }
 }
