@@ -1,5 +1,4 @@
 using System.IO;
-using System.Linq;
 using DAL.Workflow.ApplicationContext;
 using Microsoft.EntityFrameworkCore;
 using Microsoft.EntityFrameworkCore.Infrastructure;
